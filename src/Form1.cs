@@ -164,7 +164,7 @@ namespace sablona
                 foreach (FileInfo f in infos)
                 {
                     if (f.ToString().Trim().EndsWith(sExtension))
-                        _listOfFile.Add(f.ToString());
+                        _listOfFile.Add(f.Name);
                 }
                 return _listOfFile;
             }
@@ -1056,6 +1056,7 @@ namespace sablona
                 filename = filename.Replace(":", "");
                 filename = filename.Replace(".", "");
                 filename = filename.Replace(" ", "");
+                filename = filename.Replace("/", "");
                 filename = _sDownloadPath + "\\" + filename + ".html";
             }
             if (checkBoxAutosave.Checked == true)
