@@ -36,9 +36,9 @@ namespace sablona
 
         static List<KeyValuePair<int, String>> _list = new List<KeyValuePair<int, String>>();//pro funkci s foreach
         KeyValuePair<int, String> _rep = new KeyValuePair<int, string>();
-        String ftpServerIP;
-        String ftpUserID;
-        String ftpPassword;
+        String ftpServerIP = System.Configuration.ConfigurationManager.AppSettings["ftpServerIP"];
+        String ftpUserID = System.Configuration.ConfigurationManager.AppSettings["ftpUserID"];
+        String ftpPassword = System.Configuration.ConfigurationManager.AppSettings["ftpPassword"];
 
         object empty; //pro axWebBrowser1.Navigate();
 
@@ -632,7 +632,7 @@ namespace sablona
                 s = s.Replace(".", "");
                 int thisVersion = System.Convert.ToInt32(s);
                 int onLineVersion = 0;
-                String path = Application.StartupPath + "\\setup_";//
+                String path = Path.Combine(Application.StartupPath, "setup_");//
 
                 String program70 = aN; //nazev adr. pro download
 
