@@ -102,15 +102,22 @@ namespace AxSHDocVw
                 {
                     status = ex.Message;
                 }
-                BeginInvoke((MethodInvoker)delegate
+                try
                 {
-                    if (load != _loadNumber)
-                        return;
-                    if (data == null)
-                        OnNavigateError(url, status);
-                    else
-                        OnLoaded(url, data, historyIndex);
-                });
+                    BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (load != _loadNumber)
+                            return;
+                        if (data == null)
+                            OnNavigateError(url, status);
+                        else
+                            OnLoaded(url, data, historyIndex);
+                    });
+                }
+                catch (InvalidOperationException)
+                {
+                    // the window was closed while the page loaded
+                }
             });
         }
 
