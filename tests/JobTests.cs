@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,20 +26,66 @@ public class JobTests
     }
 
     [Fact]
-    public void GoToAddress_LoadsPageAndLogsIt()
+    public void GoToAddress_LoadsTypedHttpAddressSoonAndLogsIt()
     {
-        using (Gallery g = new Gallery())
+        TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        new Thread(delegate ()
         {
-            string page = g.Page("a.html");
-            g.Get<ComboBox>("comBoxAdress").Text = page;
-            g.Call("comBoxAdress_KeyUp", g.Form, new KeyEventArgs(Keys.Enter));
-            Assert.Equal(page, g.Form.Text);
-            g.WaitForTitle("Doc.complete: " + page);
-            g.Go(page);
-            g.WaitForTitle("Doc.complete: " + page);
+            try
+            {
+                while (true)
+                {
+                    TcpClient client = server.AcceptTcpClient();
+                    new Thread(delegate () { Serve(client); }) { IsBackground = true }.Start();
+                }
+            }
+            catch (SocketException) { }     // the server was stopped
+        }) { IsBackground = true }.Start();
+        try
+        {
+            using (Gallery g = new Gallery())
+            {
+                // the address box navigates on every key: one KeyUp a character, as typed
+                string page = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/page.html";
+                ComboBox box = g.Get<ComboBox>("comBoxAdress");
+                for (int i = 1; i <= page.Length; i++)
+                {
+                    box.Text = page.Substring(0, i);
+                    g.Call("comBoxAdress_KeyUp", box, new KeyEventArgs(Keys.A));
+                    Assert.Equal(box.Text, g.Form.Text);
+                    Gallery.Pump(50);
+                }
+                g.WaitForTitle("Doc.complete: " + page, 5000);
+                g.Go(page);
+                g.WaitForTitle("Doc.complete: " + page);
 
-            Assert.Equal(1, g.Get<ComboBox>("comBoxAdress").Items.Cast<object>().Count(i => i.Equals(page)));
-            Assert.StartsWith(page + "\r\n" + page + "\r\n", g.Get<TextBox>("textBoxeUrl").Text);
+                Assert.Equal(1, box.Items.Cast<object>().Count(i => i.Equals(page)));
+                Assert.StartsWith(page + "\r\n" + page + "\r\n", g.Get<TextBox>("textBoxeUrl").Text);
+            }
+        }
+        finally
+        {
+            server.Stop();
+        }
+    }
+
+    // /page.html is a page, any other path a 404
+    static void Serve(TcpClient client)
+    {
+        using (client)
+        {
+            try
+            {
+                StreamReader reader = new StreamReader(client.GetStream());
+                bool page = reader.ReadLine().Split(' ')[1] == "/page.html";
+                while (reader.ReadLine() != "") { }
+                byte[] answer = System.Text.Encoding.ASCII.GetBytes(page
+                    ? "HTTP/1.0 200 OK\r\nContent-Length: 4\r\n\r\npage"
+                    : "HTTP/1.0 404 Not Found\r\nContent-Length: 0\r\n\r\n");
+                client.GetStream().Write(answer, 0, answer.Length);
+            }
+            catch (Exception) { }           // the browser aborted the load
         }
     }
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace AxSHDocVw
@@ -70,55 +69,74 @@ namespace AxSHDocVw
                 _request.Abort();
         }
 
-        // historyIndex: the entry that is loaded again, -1 for a new address
+        // historyIndex: the entry that is loaded again, -1 for a new address.
+        // No thread waits on a load: the request's asynchronous pair does the work.
         void Load(string url, int historyIndex)
         {
             Stop();
             int load = _loadNumber;
             if (BeforeNavigate2 != null)
                 BeforeNavigate2(this, new DWebBrowserEvents2_BeforeNavigate2Event(url));
-            ThreadPool.QueueUserWorkItem(delegate
+            try
             {
-                byte[] data = null;
-                object status = null;
-                try
+                WebRequest request = WebRequest.Create(url);
+                _request = request;
+                request.BeginGetResponse(delegate (IAsyncResult result) { Loaded(request, result, load, url, historyIndex); }, null);
+            }
+            catch (Exception ex)
+            {
+                Report(load, url, null, ex.Message, historyIndex);
+            }
+        }
+
+        // on the thread that completes the request: reads the page, or the failure's status
+        void Loaded(WebRequest request, IAsyncResult result, int load, string url, int historyIndex)
+        {
+            byte[] data = null;
+            object status = null;
+            try
+            {
+                using (WebResponse response = request.EndGetResponse(result))
+                using (Stream stream = response.GetResponseStream())
                 {
-                    WebRequest request = WebRequest.Create(url);
-                    _request = request;
-                    using (WebResponse response = request.GetResponse())
-                    using (Stream stream = response.GetResponseStream())
-                    {
-                        MemoryStream ms = new MemoryStream();
-                        stream.CopyTo(ms);
-                        data = ms.ToArray();
-                    }
+                    MemoryStream ms = new MemoryStream();
+                    stream.CopyTo(ms);
+                    data = ms.ToArray();
                 }
-                catch (WebException ex)
+            }
+            catch (WebException ex)
+            {
+                HttpWebResponse http = ex.Response as HttpWebResponse;
+                status = http != null ? (object)(int)http.StatusCode : ex.Status;
+                if (ex.Response != null)
+                    ex.Response.Close();
+            }
+            catch (Exception ex)
+            {
+                status = ex.Message;
+            }
+            Report(load, url, data, status, historyIndex);
+        }
+
+        // raises the load's events on the UI thread, unless a newer load or Stop came since
+        void Report(int load, string url, byte[] data, object status, int historyIndex)
+        {
+            try
+            {
+                BeginInvoke((MethodInvoker)delegate
                 {
-                    HttpWebResponse http = ex.Response as HttpWebResponse;
-                    status = http != null ? (object)(int)http.StatusCode : ex.Status;
-                }
-                catch (Exception ex)
-                {
-                    status = ex.Message;
-                }
-                try
-                {
-                    BeginInvoke((MethodInvoker)delegate
-                    {
-                        if (load != _loadNumber)
-                            return;
-                        if (data == null)
-                            OnNavigateError(url, status);
-                        else
-                            OnLoaded(url, data, historyIndex);
-                    });
-                }
-                catch (InvalidOperationException)
-                {
-                    // the window was closed while the page loaded
-                }
-            });
+                    if (load != _loadNumber)
+                        return;
+                    if (data == null)
+                        OnNavigateError(url, status);
+                    else
+                        OnLoaded(url, data, historyIndex);
+                });
+            }
+            catch (InvalidOperationException)
+            {
+                // the window was closed while the page loaded
+            }
         }
 
         void OnNavigateError(string url, object status)
