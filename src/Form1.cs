@@ -1344,7 +1344,8 @@ namespace sablona
 
         private void comBoxAdress_KeyUp(object sender, KeyEventArgs e)
         {
-            btPicGO_Click(sender, e);
+            if (e.KeyCode == Keys.Enter)//adresa se nacte az po Enter, ne po kazde klavese
+                btPicGO_Click(sender, e);
         }
     }
 }

@@ -8,27 +8,8 @@ using System.Threading;
 using System.Windows.Forms;
 using sablona;
 using Xunit;
-using Xunit.Abstractions;
-using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
-[assembly: TestCollectionOrderer("TypingFirst", "gallery_browser.Tests")]
-[assembly: TestCaseOrderer("TypingFirst", "gallery_browser.Tests")]
-
-// Typing an address must not starve the few thread-pool threads that a new start of the program
-// has: its test runs first, before the other tests' loads have made the pool grow.
-public class TypingFirst : ITestCollectionOrderer, ITestCaseOrderer
-{
-    public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections)
-    {
-        return collections.OrderBy(c => c.DisplayName.Contains("JobTests") ? 0 : 1);
-    }
-
-    public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> cases) where T : ITestCase
-    {
-        return cases.OrderBy(c => c.TestMethod.Method.Name.StartsWith("GoToAddress") ? 0 : 1);
-    }
-}
 
 // Form1 as Program.Main creates it, shown, its private members reached by reflection.
 // Disposing it gives back set\ and download\ beside the program as they were found.

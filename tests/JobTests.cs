@@ -26,7 +26,7 @@ public class JobTests
     }
 
     [Fact]
-    public void GoToAddress_LoadsTypedHttpAddressSoonAndLogsIt()
+    public void GoToAddress_LoadsTypedHttpAddressOnEnterAndLogsIt()
     {
         TcpListener server = new TcpListener(IPAddress.Loopback, 0);
         server.Start();
@@ -46,21 +46,26 @@ public class JobTests
         {
             using (Gallery g = new Gallery())
             {
-                // the address box navigates on every key: one KeyUp a character, as typed
+                // typed as the form receives it: the box grows by one character, with a KeyUp for each;
+                // only Enter loads the address
                 string page = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/page.html";
                 ComboBox box = g.Get<ComboBox>("comBoxAdress");
+                int items = box.Items.Count;
                 for (int i = 1; i <= page.Length; i++)
                 {
                     box.Text = page.Substring(0, i);
                     g.Call("comBoxAdress_KeyUp", box, new KeyEventArgs(Keys.A));
-                    Assert.Equal(box.Text, g.Form.Text);
-                    Gallery.Pump(50);
+                    Gallery.Pump(20);
                 }
+                Assert.Equal("Gallery Browser - beta version", g.Form.Text);
+                Assert.Equal(items, box.Items.Count);
+                g.Call("comBoxAdress_KeyUp", box, new KeyEventArgs(Keys.Enter));
                 g.WaitForTitle("Doc.complete: " + page, 5000);
                 g.Go(page);
                 g.WaitForTitle("Doc.complete: " + page);
 
                 Assert.Equal(1, box.Items.Cast<object>().Count(i => i.Equals(page)));
+                Assert.Equal(items + 1, box.Items.Count);
                 Assert.StartsWith(page + "\r\n" + page + "\r\n", g.Get<TextBox>("textBoxeUrl").Text);
             }
         }
