@@ -1061,6 +1061,7 @@ namespace sablona
             }
             if (checkBoxAutosave.Checked == true)
             {
+                Directory.CreateDirectory(_sDownloadPath);//slozka download nemusi existovat
                 UCOMIPersistFile file = (System.Runtime.InteropServices.UCOMIPersistFile)axWebBrowser1.Document;
                 file.Save(filename, true);
             }

@@ -69,4 +69,21 @@ public class SettingsTests
             Assert.Equal("<html><body>picture 7</body></html>", File.ReadAllText(saved));
         }
     }
+
+    [Fact]
+    public void AutoSave_CreatesTheDownloadFolderWhereItIsMissing()
+    {
+        using (Gallery g = new Gallery())
+        {
+            string download = Path.Combine(Gallery.StartupPath, "download");
+            if (Directory.Exists(download))
+                Directory.Delete(download, true);
+            string page = g.Page("saved.html");
+            g.Get<CheckBox>("checkBoxAutosave").Checked = true;
+            g.Go(page);
+            g.WaitForTitle("Doc.complete: " + page);
+
+            Assert.Equal(File.ReadAllText(Path.Combine(g.Pages, "saved.html")), File.ReadAllText(Assert.Single(Directory.GetFiles(download))));
+        }
+    }
 }
