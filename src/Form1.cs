@@ -1052,7 +1052,7 @@ namespace sablona
 
             if (filename.Length == 0)
             {
-                filename = System.DateTime.UtcNow.ToString();
+                filename = System.DateTime.UtcNow.ToString("MM/dd/yyyy HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);//s milisekundami, at se stranky z jedne sekundy neprepisuji
                 filename = filename.Replace(":", "");
                 filename = filename.Replace(".", "");
                 filename = filename.Replace(" ", "");

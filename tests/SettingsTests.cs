@@ -67,6 +67,13 @@ public class SettingsTests
             string saved = Assert.Single(Directory.GetFiles(download).Except(before));
             Assert.EndsWith(".html", saved);
             Assert.Equal("<html><body>picture 7</body></html>", File.ReadAllText(saved));
+
+            // the next picture, within the same second, gets a file of its own
+            string next = g.Page("next.html", "<html><body>picture 8</body></html>");
+            g.Go(next);
+            g.WaitForTitle("Doc.complete: " + next);
+            Assert.Equal(new[] { "<html><body>picture 7</body></html>", "<html><body>picture 8</body></html>" },
+                Directory.GetFiles(download).Except(before).Select(File.ReadAllText).OrderBy(t => t));
         }
     }
 
