@@ -371,7 +371,16 @@ namespace sablona
             string strFilePath = System.IO.Path.Combine(Application.StartupPath, sUmisteniSouboruJazykaInterface);//ulozeni v slozce nainstalavane ap.
 
             string iText = "";
-            System.IO.FileStream fs = new FileStream(strFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            System.IO.FileStream fs;
+            try
+            {
+                fs = new FileStream(strFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            }
+            catch (IOException ex)//soubor jazyka ze settings mohl byt smazan
+            {
+                MessageBox.Show(ex.Message, "Cannot open file:");
+                return;
+            }
             System.IO.StreamReader sr = new System.IO.StreamReader(fs, System.Text.Encoding.UTF8);
             while (sr.Peek() >= 0)//konec streamu
             {

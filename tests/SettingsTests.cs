@@ -36,6 +36,21 @@ public class SettingsTests
     }
 
     [Fact]
+    public void StoredLanguageThatIsGone_SaysSoAndStartsInTheFormsOwnLanguage()
+    {
+        using (Gallery g = new Gallery())
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Settings));
+            File.WriteAllLines(Settings, new[] { "[lang]", "german.po", "[checkNewVersion]", "True" });
+            var seen = Gallery.Answer(DialogResult.OK, () => g.Start());
+
+            Assert.Contains("german.po", Assert.Single(seen));
+            Assert.True(g.Form.Visible);
+            Assert.Equal("Gallery Browser - beta version", g.Form.Text);
+        }
+    }
+
+    [Fact]
     public void AutoCheckItem_TogglesAndIsStoredForTheNextStart()
     {
         using (Gallery g = new Gallery())
