@@ -506,6 +506,8 @@ namespace sablona
                 System.IO.Stream stream = resp.GetResponseStream();
                 System.IO.StreamReader sr = new System.IO.StreamReader(stream);
                 String Html = sr.ReadToEnd();//cely zdrojak
+                sr.Close();
+                resp.Close();
                 int vv = 0;
                 int v2 = -1;
                 bool bVerzeZjistena = false;
@@ -559,6 +561,7 @@ namespace sablona
                 System.Net.WebRequest req = System.Net.WebRequest.Create(uri);
                 req.Timeout = 1000;
                 System.Net.WebResponse resp = req.GetResponse();
+                resp.Close();
             }
             catch (System.Net.WebException ww)
             {

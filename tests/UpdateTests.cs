@@ -57,8 +57,6 @@ public class UpdateTests : IClassFixture<UpdateSite>, IDisposable
     public UpdateTests(UpdateSite site)
     {
         _site = site;
-        // each test stands for a run of the program, which leaves its responses open
-        ServicePointManager.DefaultConnectionLimit = 100;
         WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + site.HttpPort);
     }
 
