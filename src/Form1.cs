@@ -525,13 +525,13 @@ namespace sablona
                 {
                     st1 = Html.Substring(vv + s2.Length, (v2 - (vv + s2.Length)));
                     st1 = st1.Trim();
+                    Version onLine;//porovnani po castech verze, ne spojenych cislic
+                    bVerzeZjistena = Version.TryParse(st1, out onLine);
                     st1 = st1.Replace(".", "");//odeberu tecky // do vystupni stringu
 
-                    if (st1.Length < 5)
+                    if (bVerzeZjistena)
                     {
-                        onLineVersion = System.Convert.ToInt32(st1);
-                        bVerzeZjistena = true;
-                        if (!(onLineVersion > thisVersion))
+                        if (!(onLine > v))
                         {
                             MessageBox.Show("You have latest version");
                         }
