@@ -595,9 +595,10 @@ namespace sablona
         private bool Download(String filePath, String fileName)
         {
             String host = ftpServerIP;
+            FileStream outputFileStream = null;
             try
             {
-                FileStream outputFileStream = new FileStream(filePath, FileMode.Create);
+                outputFileStream = new FileStream(filePath, FileMode.Create);
 
                 FtpWebRequest FTPRequest;
                 FTPRequest = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + host + "/" + fileName));
@@ -627,6 +628,8 @@ namespace sablona
             }
             catch (Exception w)
             {
+                if (outputFileStream != null)
+                    outputFileStream.Close();
                 MessageBox.Show(w.Message);
                 return false;
             }
