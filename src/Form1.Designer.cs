@@ -402,6 +402,11 @@ namespace sablona
             0,
             0,
             0});
+            this.numericUpDownTime.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.numericUpDownTime.Name = "numericUpDownTime";
             this.numericUpDownTime.Size = new System.Drawing.Size(61, 22);
             this.numericUpDownTime.TabIndex = 5;

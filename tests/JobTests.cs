@@ -172,6 +172,22 @@ public class JobTests
     }
 
     [Fact]
+    public void SlideShow_TimeTurnedDownToZeroStillLoadsTheNextAddress()
+    {
+        using (Gallery g = new Gallery())
+        {
+            string p = Numbered(g);
+            NumericUpDown time = g.Get<NumericUpDown>("numericUpDownTime");
+            g.Get<CheckBox>("chBoxSlideShow").Checked = true;
+            time.Value = 1;
+            time.DownButton();
+            g.Click("timer1_Tick");
+            g.WaitForTitle("Doc.complete: " + p + "1.html");
+            g.Get<CheckBox>("chBoxSlideShow").Checked = false;
+        }
+    }
+
+    [Fact]
     public void BackAndForward_FollowTheHistory()
     {
         using (Gallery g = new Gallery())
