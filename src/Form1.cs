@@ -547,7 +547,7 @@ namespace sablona
                 {
                     DialogResult dt = MessageBox.Show("No data available about new version from server.\nOpen download site?", "Your version is: " + v.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dt == DialogResult.Yes)
-                        System.Diagnostics.Process.Start("http://software-author.example/");
+                        Otevri_v_prohlizeciFC("http://software-author.example/");
                 }
             }
             catch (System.Net.WebException ww)

@@ -105,6 +105,14 @@ public class UpdateTests : IClassFixture<UpdateSite>, IDisposable
             var seen = Gallery.Answer(DialogResult.No, () => g.Form.Close());
             Assert.Contains("No data available about new version from server.", Assert.Single(seen));
         }
+        // Yes where no desktop browser opens the site: the error is shown and the window closes
+        using (Gallery g = Start())
+        {
+            var seen = Gallery.Answer(DialogResult.Yes, () => g.Form.Close());
+            Assert.Equal(2, seen.Count);
+            Assert.Contains("Network Error: ", seen[1]);
+            Assert.False(g.Form.Visible);
+        }
     }
 
     [Fact]
