@@ -496,9 +496,6 @@ namespace sablona
                 System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 String aN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
                 String s = v.ToString();
-                s = s.Replace(".", "");
-                int thisVersion = System.Convert.ToInt32(s);
-                int onLineVersion = 0;
                 Uri uri = new Uri("http://software-author.example/download/" + aN + ".html");
                 System.Net.WebRequest req = System.Net.WebRequest.Create(uri);
                 req.Timeout = 1000;
