@@ -152,7 +152,7 @@ namespace sablona
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
             this.exitToolStripMenuItem.Text = "Konec";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.extitToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // openToolStripMenuItem
             // 
@@ -252,7 +252,7 @@ namespace sablona
             this.homeSiteToolStripMenuItem.Name = "homeSiteToolStripMenuItem";
             this.homeSiteToolStripMenuItem.Size = new System.Drawing.Size(255, 22);
             this.homeSiteToolStripMenuItem.Text = "Web produktu";
-            this.homeSiteToolStripMenuItem.Click += new System.EventHandler(this.homeWebToolStripMenuItem_Click);
+            this.homeSiteToolStripMenuItem.Click += new System.EventHandler(this.homeSiteToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -342,7 +342,7 @@ namespace sablona
             this.btnAddAdress.TabIndex = 8;
             this.btnAddAdress.Text = "Add";
             this.btnAddAdress.UseVisualStyleBackColor = true;
-            this.btnAddAdress.Click += new System.EventHandler(this.btnFullScreen_Click);
+            this.btnAddAdress.Click += new System.EventHandler(this.btnAddAdress_Click);
             // 
             // axWebBrowser1
             // 

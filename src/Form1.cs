@@ -56,7 +56,7 @@ namespace sablona
             InitializeComponent();
         }
 
-        private void extitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -473,7 +473,7 @@ namespace sablona
             NactiSettingsFC();
         }
 
-        private void homeWebToolStripMenuItem_Click(object sender, EventArgs e)
+        private void homeSiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Otevri_v_prohlizeciFC("http://software-author.example/download/gallery_browser.html");
         }
@@ -923,7 +923,7 @@ namespace sablona
             comBoxAdress.Text = s;
         }
 
-        private void btnFullScreen_Click(object sender, EventArgs e)
+        private void btnAddAdress_Click(object sender, EventArgs e)
         {
             comBoxAdress.Text = textBoxeUrl.Text.Trim();
         }

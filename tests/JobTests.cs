@@ -300,7 +300,7 @@ public class JobTests
         using (Gallery g = new Gallery())
         {
             var contact = Gallery.Answer(DialogResult.OK, () => g.Click("contaktToolStripMenuItem_Click"));
-            var web = Gallery.Answer(DialogResult.OK, () => g.Click("homeWebToolStripMenuItem_Click"));
+            var web = Gallery.Answer(DialogResult.OK, () => g.Click("homeSiteToolStripMenuItem_Click"));
 
             Assert.Contains("contaktToolStripMenuItem_Click", Assert.Single(contact));
             Assert.Contains("Network Error: ", Assert.Single(web));
@@ -313,7 +313,7 @@ public class JobTests
         using (Gallery g = new Gallery())
         {
             g.Get<TextBox>("textBoxeUrl").Text = " http://example.test/gallery/ \r\n";
-            g.Click("btnFullScreen_Click");
+            g.Click("btnAddAdress_Click");
             Assert.Equal("http://example.test/gallery/", g.Get<ComboBox>("comBoxAdress").Text);
         }
     }
@@ -324,7 +324,7 @@ public class JobTests
         using (Gallery g = new Gallery())
         {
             g.Get<ToolStripMenuItem>("autoCheckNewVersionToolStripMenuItem").Checked = false;
-            g.Click("extitToolStripMenuItem_Click");
+            g.Click("exitToolStripMenuItem_Click");
             Assert.False(g.Form.Visible);
         }
     }
