@@ -123,33 +123,33 @@ namespace sablona
             sHlavicka = aN + " " + v.ToString() + " " + sHlavicka + "-";
 
             string sEx = ex.ToString();
-            String sMyExSto = "";
+            String sInFile = "";
             int first_n = sEx.IndexOf('\n');
             int first_dot = sEx.IndexOf(':');
-            string bezNazx = "";
-            string bezNazxStR = ex.ToString();
+            string sKratce = "";
+            string sCelyText = ex.ToString();
             string folder = @"G:\docum_nty";//nalezen root slozku projektu
             string folderB = @"g:\docum_nty";//nalezen root slozku projektu
             int nStart = sEx.LastIndexOf(folder);
             if (nStart == -1) nStart = sEx.LastIndexOf(folderB);
             if (nStart != -1)
                 if (nStart + folder.Length < sEx.Length)
-                    sMyExSto = "\n In File: " + sEx.Substring(nStart + (folder.Length), sEx.Length - (nStart + (folder.Length)));
+                    sInFile = "\n In File: " + sEx.Substring(nStart + (folder.Length), sEx.Length - (nStart + (folder.Length)));
             if (first_n != -1 && first_dot != -1 && first_dot + 1 < sEx.Length && first_n > first_dot)
             {
-                bezNazx = sHlavicka + sEx.Substring(first_dot + 1, first_n - (first_dot + 1)) + sMyExSto;
+                sKratce = sHlavicka + sEx.Substring(first_dot + 1, first_n - (first_dot + 1)) + sInFile;
             }
             else
             {
-                bezNazx = sHlavicka + ex.ToString();
+                sKratce = sHlavicka + ex.ToString();
             }
 
             string _message = "Message = " + ex.Message;
             string _stackTrace = "StackTrace = " + ex.StackTrace;
             string sStackTrace1 = "TargetSite = " + ex.TargetSite;
 
-            FormException f = new FormException(bezNazx, aN + " " + v.ToString() + "-" 
-              + bezNazxStR
+            FormException f = new FormException(sKratce, aN + " " + v.ToString() + "-" 
+              + sCelyText
                 );
             f.ShowDialog();
         }
@@ -225,16 +225,16 @@ namespace sablona
         private ToolStripMenuItem pridaniPolozekMenuFC(string s)//vytvoreni polozky menu s nazvem souboru jazyka
         {
           
-            string sStrKomPuv = s[0].ToString().ToUpper() + s.Substring(1, s.Length - 1);
-            int indexTecky = sStrKomPuv.IndexOf('.');
+            string sNazevJazyka = s[0].ToString().ToUpper() + s.Substring(1, s.Length - 1);
+            int indexTecky = sNazevJazyka.IndexOf('.');
             if (indexTecky != -1)
-                sStrKomPuv = sStrKomPuv.Substring(0, indexTecky);
-            ToolStripMenuItem eng = new ToolStripMenuItem();
-            eng.Name = s.Replace(".", "");
-            eng.Size = new System.Drawing.Size(152, 22);
-            eng.Text = sStrKomPuv;
-            eng.Click += new System.EventHandler(myToolStripMenuItem_Click);
-            return eng;
+                sNazevJazyka = sNazevJazyka.Substring(0, indexTecky);
+            ToolStripMenuItem polozka = new ToolStripMenuItem();
+            polozka.Name = s.Replace(".", "");
+            polozka.Size = new System.Drawing.Size(152, 22);
+            polozka.Text = sNazevJazyka;
+            polozka.Click += new System.EventHandler(myToolStripMenuItem_Click);
+            return polozka;
         }
 
         private void myToolStripMenuItem_Click(object sender, EventArgs e)
@@ -646,19 +646,19 @@ namespace sablona
                 int onLineVersion = 0;
                 String path = Path.Combine(Application.StartupPath, "setup_");//
 
-                String program70 = aN; //nazev adr. pro download
+                String program = aN; //nazev adr. pro download
 
-                String filePath = path + program70 + ".exe";
+                String filePath = path + program + ".exe";
 
                 String folderDownload = "download/";//adr. pro download
                 String path2 = System.Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);//"C:\\Program Files";
-                path2 = path2 + "\\" + program70;
+                path2 = path2 + "\\" + program;
 
                 if (File.Exists(filePath))
                 {
                     File.Delete(filePath);
                 }
-                String fileName = folderDownload + program70 + "/setup_" + program70 + ".exe";
+                String fileName = folderDownload + program + "/setup_" + program + ".exe";
 
                 if (Download(filePath, fileName))
                 {
@@ -890,8 +890,8 @@ namespace sablona
                             System.Net.WebResponse resp = req.GetResponse();
                             System.IO.Stream stream = resp.GetResponseStream();
                             System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-                            string add45 = match2.Substring(match2.LastIndexOf('/'), match2.Length - match2.LastIndexOf('/'));
-                            add45 = add45.Replace("/", "");
+                            string sXmlName = match2.Substring(match2.LastIndexOf('/'), match2.Length - match2.LastIndexOf('/'));
+                            sXmlName = sXmlName.Replace("/", "");
 
                             string Html = sr.ReadToEnd();
 
@@ -899,7 +899,7 @@ namespace sablona
                             //stejna kontrola jako u old dle se download uloží xml
                             if (Html.Contains("<Program_Type>Freeware"))
                             {
-                                using (StreamWriter strw = File.CreateText(sSave + add45))
+                                using (StreamWriter strw = File.CreateText(sSave + sXmlName))
                                 {
                                     strw.Write(Html);
                                 }
