@@ -104,7 +104,6 @@ namespace sablona
             {
                 System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 String n = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                String s = v.ToString();
                 String ss = n + " " + v.ToString() + " ";
                
                System.Diagnostics.Process.Start("http://software-author.example/kontakt.php?s=" + ss);//Statistic_Kontakt
@@ -119,7 +118,6 @@ namespace sablona
         {
             System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             String aN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            String s = v.ToString();
             sHlavicka = aN + " " + v.ToString() + " " + sHlavicka + "-";
 
             string sEx = ex.ToString();
@@ -143,10 +141,6 @@ namespace sablona
             {
                 sKratce = sHlavicka + ex.ToString();
             }
-
-            string _message = "Message = " + ex.Message;
-            string _stackTrace = "StackTrace = " + ex.StackTrace;
-            string sStackTrace1 = "TargetSite = " + ex.TargetSite;
 
             FormException f = new FormException(sKratce, aN + " " + v.ToString() + "-" 
               + sCelyText
@@ -367,10 +361,8 @@ namespace sablona
                 }
                 indexX++;
             }
-            string commonApplicationData = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "NetSpell");
             string strFilePath = System.IO.Path.Combine(Application.StartupPath, sUmisteniSouboruJazykaInterface);//ulozeni v slozce nainstalavane ap.
 
-            string iText = "";
             System.IO.FileStream fs;
             try
             {
@@ -495,7 +487,6 @@ namespace sablona
             {
                 System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 String aN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                String s = v.ToString();
                 Uri uri = new Uri("http://software-author.example/download/" + aN + ".html");
                 System.Net.WebRequest req = System.Net.WebRequest.Create(uri);
                 req.Timeout = 1000;
@@ -508,7 +499,7 @@ namespace sablona
                 int vv = 0;
                 int v2 = -1;
                 bool bVerzeZjistena = false;
-                string st1 = "", s3_end = "";
+                string st1 = "";
                 string s2 = "<!--version ex: 1.0.2.0-->";//vezmu od znacky
                 vv = Html.IndexOf(s2);
 
@@ -547,7 +538,7 @@ namespace sablona
                         Otevri_v_prohlizeciFC("http://software-author.example/");
                 }
             }
-            catch (System.Net.WebException ww)
+            catch (System.Net.WebException)
             {
 
             }
@@ -560,7 +551,7 @@ namespace sablona
                 System.Net.WebResponse resp = req.GetResponse();
                 resp.Close();
             }
-            catch (System.Net.WebException ww)
+            catch (System.Net.WebException)
             {
 
             }
@@ -637,13 +628,7 @@ namespace sablona
             string aN = "";
             try
             {
-                System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-
                  aN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                String s = v.ToString();
-                s = s.Replace(".", "");
-                int thisVersion = System.Convert.ToInt32(s);
-                int onLineVersion = 0;
                 String path = Path.Combine(Application.StartupPath, "setup_");//
 
                 String program = aN; //nazev adr. pro download
@@ -676,7 +661,7 @@ namespace sablona
                 }
 
                 }//konec try
-                catch (System.Net.WebException ww) 
+                catch (System.Net.WebException)
             {
             }
         }
@@ -769,7 +754,7 @@ namespace sablona
                 {
                     nNumericEdit = int.Parse(textBoxBase.Text.Trim(), System.Globalization.NumberStyles.AllowThousands);
                 }
-                catch (Exception ww)
+                catch (Exception)
                 {
                     MessageBox.Show("Invalid number in base edit", "Error");
                     return;
@@ -858,7 +843,7 @@ namespace sablona
 
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -879,8 +864,6 @@ namespace sablona
                     foreach (Match match in matches)
                     {
                         string match2 = match.ToString();
-                        int offset = match.Index;
-                        System.Text.RegularExpressions.Group captured_text = match.Groups["1"];
                         Uri uri = new Uri(match.ToString());
 
                         System.Net.WebRequest req = System.Net.WebRequest.Create(uri);
@@ -905,7 +888,7 @@ namespace sablona
                                 }
                             }
                         }
-                        catch (Exception yy)
+                        catch (Exception)
                         {
                             
                         }
@@ -962,7 +945,7 @@ namespace sablona
                     panelTool2.Visible = true;
                 }
             }
-            catch (Exception ss)
+            catch (Exception)
             {
 
             }
@@ -974,7 +957,6 @@ namespace sablona
 
         private void Form1_Scroll(object sender, ScrollEventArgs e)
         {
-            int i = e.OldValue;
         }
 
         private void axWebBrowser1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
@@ -1135,7 +1117,6 @@ namespace sablona
         /// </summary>
         private void OnToolbarHideShow()
         {
-            Point pLoc = new System.Drawing.Point(menuStrip1.Height, 0);
             int axHeight = this.ClientRectangle.Height;
             int axWidth = this.ClientRectangle.Width;
             // nic se nezobrazuje
@@ -1188,7 +1169,7 @@ namespace sablona
             {
                 axWebBrowser1.GoBack();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -1200,7 +1181,7 @@ namespace sablona
                 axWebBrowser1.GoForward();
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -1222,7 +1203,7 @@ namespace sablona
                 picBoxReload.Visible = false;
                 picBoxStop.Visible = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Wrong value of numericUpDown1");
             }
@@ -1255,8 +1236,6 @@ namespace sablona
 
         private void axWebBrowser1_BeforeNavigate2(object sender, AxSHDocVw.DWebBrowserEvents2_BeforeNavigate2Event e)
         {
-            string szURL = e.uRL.ToString();
-
             this.Text = "Conect to: " + e.uRL.ToString();
         }
 
