@@ -68,7 +68,7 @@ namespace sablona
 
         private void MujKeyDownHandler(object sender, KeyEventArgs e)
         {                       
-                if (e.KeyValue == 17/*17=KeyDown  */)
+                if (e.KeyCode == Keys.ControlKey)
                         {
                             _bZmacknutoCTRL = true;
                         }
@@ -77,11 +77,11 @@ namespace sablona
 
         private void MujKeyUpHandler(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 17)
+            if (e.KeyCode == Keys.ControlKey)
             {
                 _bZmacknutoCTRL = false;
             }
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 _bZmacknutSHIFT = false;
             }
@@ -763,7 +763,7 @@ namespace sablona
                 if (radioDynamic.Checked == true)
                     nNumericEdit = nNumericEdit + (int)valDina;
                 else
-                    nNumericEdit = nNumericEdit + (int)_nIncremStat;
+                    nNumericEdit = nNumericEdit + _nIncremStat;
 
                 for (int i = 0; i < nEditlength; i++)
                 {
@@ -961,11 +961,11 @@ namespace sablona
 
         private void axWebBrowser1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyValue == 32)
+            if (e.KeyCode == Keys.Space)
             {
                 NextPage();
             }
-            if (e.KeyValue == 122)
+            if (e.KeyCode == Keys.F11)
             {
                 FullScreenFC();
             }
@@ -1272,8 +1272,8 @@ namespace sablona
         {
             if (chBoxEnableIncrement.Checked)
             {
-                numericUpDwDynamic.Enabled = radioDynamic.Checked ? true : false;
-                numUpDwStatic.Enabled = radioBtStatic.Checked ? true : false;
+                numericUpDwDynamic.Enabled = radioDynamic.Checked;
+                numUpDwStatic.Enabled = radioBtStatic.Checked;
                 groupBoxIcrement.BackColor = SystemColors.Control;
             }
             else
