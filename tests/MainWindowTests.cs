@@ -8,8 +8,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// One test a job of Gallery Browser, through Form1 as Program creates it.
-public class JobTests
+// What the main window does, each through Form1 as Program creates it.
+public class MainWindowTests
 {
     [Fact]
     public void Start_ShowsWindowWithToolbarsAndLanguages()
